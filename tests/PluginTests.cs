@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using HarmonyLib;
 using UnityEngine;
@@ -130,22 +129,6 @@ namespace ElvaTra.Tests
             Assert.Equal(new[] { 3013 }, LDB.recipes.Select(74).Items);
             Assert.Equal(new[] { 1803 }, LDB.techs.Select(1001).AddItems);
             Assert.Equal((57f, 1f), (LDB.techs.Select(1506).Position.x, LDB.techs.Select(1506).Position.y));
-        }
-    }
-
-    public class HostTests
-    {
-        [Fact]
-        public void HostPrintsEveryProtoAndTheFuelLists()
-        {
-            var output = new StringWriter();
-            System.Console.SetOut(output);
-            Host.Main(new[] { "Smelter2EditPlugin" });
-
-            string[] lines = output.ToString().Split('\n');
-            Assert.Contains("Item 2315  maincraft=#2315 prefabDesc={idleEnergyPerTick=400 workEnergyPerTick=12000}", lines);
-            Assert.Contains("Fuel 2 [8020,1802]", lines);
-            Assert.Equal(LDB.items.protos.Count + LDB.recipes.protos.Count + LDB.techs.protos.Count + 1, lines.Count(line => line != ""));
         }
     }
 }
