@@ -27,7 +27,7 @@ namespace ElvaTra.Tests
     public class Smelter2EditTests
     {
         [Fact]
-        public void SmelterDataEditSetsNuclearFuelsAndGivesSmelterItsOwnEnergy()
+        public void SmelterDataEditSetsFuelListTwoAndGivesSmelterItsOwnEnergy()
         {
             PrefabDesc vanilla = Game.Run("Smelter2EditPlugin");
 

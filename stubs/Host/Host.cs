@@ -15,7 +15,7 @@ namespace ElvaTra
 {
     public static class Host
     {
-        const BindingFlags InstanceFields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        const BindingFlags InstanceMembers = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         public static void Main(string[] plugins)
         {
@@ -56,7 +56,7 @@ namespace ElvaTra
             foreach (string plugin in plugins)
                 foreach (Type type in Assembly.Load(plugin).GetTypes())
                     if (type.IsSubclassOf(typeof(BaseUnityPlugin)) && type.IsDefined(typeof(BepInPlugin)))
-                        type.GetMethod("Start", InstanceFields).Invoke(Activator.CreateInstance(type), null);
+                        type.GetMethod("Start", InstanceMembers).Invoke(Activator.CreateInstance(type), null);
         }
 
         public static void Print(TextWriter output)
@@ -71,7 +71,7 @@ namespace ElvaTra
         // The fields that hold a value, but for the ID and names that lead the line.
         static string Fields(object target)
         {
-            return string.Join(" ", target.GetType().GetFields(InstanceFields)
+            return string.Join(" ", target.GetType().GetFields(InstanceMembers)
                 .Where(field => field.DeclaringType != typeof(Proto))
                 .Select(field => (field.Name, Value: field.GetValue(target)))
                 .Where(field => field.Value != null && !(field.Value.GetType().IsValueType && field.Value.Equals(Activator.CreateInstance(field.Value.GetType()))))
