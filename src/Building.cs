@@ -518,8 +518,8 @@ namespace ElvaTra
             superGrapheneRecipe.name = "石墨烯（极效）";
             superGrapheneRecipe.Description = "随着化工的发展，可燃冰的提纯技术也愈发成熟。";
             superGrapheneRecipe.description = "随着化工的发展，可燃冰的提纯技术也愈发成熟。";
-            superGrapheneItem.GridIndex = superGrapheneRecipe.GridIndex;
             superGrapheneRecipe.GridIndex = 2503;
+            superGrapheneItem.GridIndex = superGrapheneRecipe.GridIndex;
             superGrapheneRecipe.preTech = LDB.techs.Select(601);
             Traverse.Create(superGrapheneRecipe).Field("_iconSprite").SetValue(iconsmx);
             superGrapheneRecipe.Items = new[] { 1011 };

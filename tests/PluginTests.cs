@@ -72,6 +72,7 @@ namespace ElvaTra.Tests
             Assert.Equal(new[] { 2315, 8022, 8017, 8013 }, recipe.Items);
             Assert.Equal(new[] { 1, 10, 10, 3 }, recipe.ItemCounts);
             Assert.Equal("smelter-3", Game.Icon(recipe));
+            Assert.Equal((2503, 2503), (LDB.items.Select(7999).GridIndex, LDB.recipes.Select(313).GridIndex));
 
             TechProto deepMining = LDB.techs.Select(609);
             Assert.Same(LDB.techs.Select(1606), deepMining.preTechArray.Single());
@@ -129,6 +130,9 @@ namespace ElvaTra.Tests
             Assert.Equal(new[] { 3013 }, LDB.recipes.Select(74).Items);
             Assert.Equal(new[] { 1803 }, LDB.techs.Select(1001).AddItems);
             Assert.Equal((57f, 1f), (LDB.techs.Select(1506).Position.x, LDB.techs.Select(1506).Position.y));
+            RecipeProto unlockedBy1602 = LDB.recipes.Select(89);
+            Assert.Contains(unlockedBy1602, LDB.techs.Select(1602).unlockRecipeArray);
+            Assert.Same(LDB.techs.Select(1602), unlockedBy1602.preTech);
         }
     }
 }

@@ -964,7 +964,7 @@ LDB.techs.Select(1401),LDB.techs.Select(1601),LDB.techs.Select(1701),LDB.techs.S
 			LDB.items.Select(2002).preTech = LDB.techs.Select(1602);
 			LDB.items.Select(2003).preTech = LDB.techs.Select(1603);
 			LDB.recipes.Select(88).preTech = LDB.techs.Select(1602);
-			LDB.recipes.Select(89).preTech = LDB.techs.Select(1603);
+			LDB.recipes.Select(89).preTech = LDB.techs.Select(1602);
 			LDB.techs.Select(1501).postTechArray = new TechProto[] { LDB.techs.Select(1502) };
 			LDB.techs.Select(1501).Position = new UnityEngine.Vector2(17,1);
 			LDB.techs.Select(1503).postTechArray = new TechProto[] { LDB.techs.Select(1504) };//虚拟机械动力学理论
