@@ -138,8 +138,8 @@ namespace ElvaTra
 			ItemProto 钨强化合金钢= MethedEx.Copy(LDB.items.Select(1110));//钨强化合金钢
 			ItemProto 金属氢= MethedEx.Copy(LDB.items.Select(1115));//金属氢
 			ItemProto 聚苯并咪唑= MethedEx.Copy(LDB.items.Select(1115));//聚苯并咪唑
-			ItemProto PBO纤维= MethedEx.Copy(LDB.items.Select(1302));//宇宙矩阵（未充能）
-			ItemProto 宇宙矩阵未充= MethedEx.Copy(LDB.items.Select(1302));//能量电池
+			ItemProto 宇宙矩阵未充= MethedEx.Copy(LDB.items.Select(1302));//宇宙矩阵（未充能）
+			ItemProto 能量电池= MethedEx.Copy(LDB.items.Select(1302));//能量电池
 			RecipeProto 高效有机晶=  LDB.recipes.Select(54);//有机晶体（高效）
 			//创建物品配方
 			RecipeProto 通用机械配方 = MethedEx.Copy(LDB.recipes.Select(53));
@@ -164,8 +164,8 @@ namespace ElvaTra
 			RecipeProto 钨强化合金钢配方 = MethedEx.Copy(LDB.recipes.Select(66));
 			RecipeProto 金属氢配方 = MethedEx.Copy(LDB.recipes.Select(31));
 			RecipeProto 聚苯并咪唑配方 = MethedEx.Copy(LDB.recipes.Select(31));
-			RecipeProto PBO纤维配方 = MethedEx.Copy(LDB.recipes.Select(53));
 			RecipeProto 宇宙矩阵未充配方 = MethedEx.Copy(LDB.recipes.Select(53));
+			RecipeProto 能量电池配方 = MethedEx.Copy(LDB.recipes.Select(53));
 			//设置物品属性
 			通用机械.ID = 3001;通用机械.name = "通用机械组件MK-I";通用机械.Name = 通用机械.name;通用机械.description = "最基础的机械部件，通常用于初级机械的制作。";通用机械.Description = 通用机械.description;
 			通用机械.handcraft = 通用机械配方;通用机械.maincraft= 通用机械配方;通用机械.GridIndex = 2601;
@@ -304,18 +304,18 @@ namespace ElvaTra
 			聚苯并咪唑.preTech = LDB.techs.Select(1132);LDB.techs.Select(1132).unlockRecipeArray = new RecipeProto[] { LDB.recipes.Select(33), LDB.recipes.Select(35),聚苯并咪唑配方 };LDB.techs.Select(1132).UnlockRecipes = new int[] {33,35,322 };
 			聚苯并咪唑.handcrafts = new List<RecipeProto>() { };聚苯并咪唑.recipes = new List<RecipeProto>() { 聚苯并咪唑配方 };	
 			LDBTool.PostAddProto(ProtoType.Item, 聚苯并咪唑);Traverse.Create(聚苯并咪唑).Field("_iconSprite").SetValue(PBI);
-			PBO纤维.ID = 3023;PBO纤维.name = "宇宙矩阵（未充能）";PBO纤维.Name = PBO纤维.name;
-PBO纤维.description = "既是一，也是万，既是开始，也是终结。当然，还差最后一步……";PBO纤维.Description = PBO纤维.description;
-			PBO纤维.handcraft = PBO纤维配方;PBO纤维.maincraft= PBO纤维配方;PBO纤维.GridIndex = 2712;
-			PBO纤维.preTech = LDB.techs.Select(1507);LDB.techs.Select(1507).UnlockRecipes = new int[] { 323,75 };
-			PBO纤维.handcrafts = new List<RecipeProto>() { };PBO纤维.recipes = new List<RecipeProto>() { PBO纤维配方 };
-			LDBTool.PostAddProto(ProtoType.Item, PBO纤维);Traverse.Create(PBO纤维).Field("_iconSprite").SetValue(Cosmic);
-			宇宙矩阵未充.ID = 3024;宇宙矩阵未充.name = "能量电池";宇宙矩阵未充.Name = 宇宙矩阵未充.name;
-宇宙矩阵未充.description = "一种性能优异的储能单元，很可惜，它并不能直接用于发电……";宇宙矩阵未充.Description = 宇宙矩阵未充.description;
-			宇宙矩阵未充.handcraft = 宇宙矩阵未充配方;宇宙矩阵未充.maincraft= 宇宙矩阵未充配方;宇宙矩阵未充.GridIndex = 2612;
-			宇宙矩阵未充.preTech = LDB.techs.Select(1511);LDB.techs.Select(1511).UnlockRecipes = new int[] { 76,324 };
+			宇宙矩阵未充.ID = 3023;宇宙矩阵未充.name = "宇宙矩阵（未充能）";宇宙矩阵未充.Name = 宇宙矩阵未充.name;
+宇宙矩阵未充.description = "既是一，也是万，既是开始，也是终结。当然，还差最后一步……";宇宙矩阵未充.Description = 宇宙矩阵未充.description;
+			宇宙矩阵未充.handcraft = 宇宙矩阵未充配方;宇宙矩阵未充.maincraft= 宇宙矩阵未充配方;宇宙矩阵未充.GridIndex = 2712;
+			宇宙矩阵未充.preTech = LDB.techs.Select(1507);LDB.techs.Select(1507).UnlockRecipes = new int[] { 323,75 };
 			宇宙矩阵未充.handcrafts = new List<RecipeProto>() { };宇宙矩阵未充.recipes = new List<RecipeProto>() { 宇宙矩阵未充配方 };
-			LDBTool.PostAddProto(ProtoType.Item, 宇宙矩阵未充);Traverse.Create(宇宙矩阵未充).Field("_iconSprite").SetValue(Battery);
+			LDBTool.PostAddProto(ProtoType.Item, 宇宙矩阵未充);Traverse.Create(宇宙矩阵未充).Field("_iconSprite").SetValue(Cosmic);
+			能量电池.ID = 3024;能量电池.name = "能量电池";能量电池.Name = 能量电池.name;
+能量电池.description = "一种性能优异的储能单元，很可惜，它并不能直接用于发电……";能量电池.Description = 能量电池.description;
+			能量电池.handcraft = 能量电池配方;能量电池.maincraft= 能量电池配方;能量电池.GridIndex = 2612;
+			能量电池.preTech = LDB.techs.Select(1511);LDB.techs.Select(1511).UnlockRecipes = new int[] { 76,324 };
+			能量电池.handcrafts = new List<RecipeProto>() { };能量电池.recipes = new List<RecipeProto>() { 能量电池配方 };
+			LDBTool.PostAddProto(ProtoType.Item, 能量电池);Traverse.Create(能量电池).Field("_iconSprite").SetValue(Battery);
 			//创建物品配方
 			通用机械配方.ID = 301;通用机械配方.name = 通用机械.name;通用机械配方.Name = 通用机械.name;通用机械配方.description = 通用机械.description;通用机械配方.Description = 通用机械.description;
 			通用机械配方.Items = new int[] { 1203,1201,1202,1301,1101 };通用机械配方.ItemCounts = new int[] { 1,2,2,1,2  };通用机械配方.Results = new int[] { 3001 };通用机械配方.ResultCounts = new int[] { 1 };通用机械配方.TimeSpend = 120;
@@ -433,18 +433,18 @@ PBO纤维.description = "既是一，也是万，既是开始，也是终结。�
 			聚苯并咪唑配方.GridIndex = 聚苯并咪唑.GridIndex;
 			聚苯并咪唑配方.Handcraft=true;
 			LDBTool.PostAddProto(ProtoType.Recipe, 聚苯并咪唑配方);Traverse.Create(聚苯并咪唑配方).Field("_iconSprite").SetValue(PBI);
-			PBO纤维配方.ID = 323;PBO纤维配方.name = PBO纤维.name;PBO纤维配方.Name = PBO纤维.name;PBO纤维配方.description = PBO纤维.description;PBO纤维配方.Description = PBO纤维.description;
-			PBO纤维配方.Items = new int[] {6001,6002,6003,6004,6005};PBO纤维配方.ItemCounts = new int[] { 1,1,1,1,1};PBO纤维配方.Results = new int[] { 3023 };PBO纤维配方.ResultCounts = new int[] { 1 };PBO纤维配方.TimeSpend = 540;
-			PBO纤维配方.preTech = PBO纤维.preTech;
-			PBO纤维配方.GridIndex = PBO纤维.GridIndex;
-			PBO纤维配方.Handcraft=true;
-			LDBTool.PostAddProto(ProtoType.Recipe, PBO纤维配方);Traverse.Create(PBO纤维配方).Field("_iconSprite").SetValue(Cosmic);
-			宇宙矩阵未充配方.ID = 324;宇宙矩阵未充配方.name = 宇宙矩阵未充.name;宇宙矩阵未充配方.Name = 宇宙矩阵未充.name;宇宙矩阵未充配方.description = 宇宙矩阵未充.description;宇宙矩阵未充配方.Description = 宇宙矩阵未充.description;
-			宇宙矩阵未充配方.Items = new int[] {1106,3015,1303};宇宙矩阵未充配方.ItemCounts = new int[] { 4,2,1};宇宙矩阵未充配方.Results = new int[] { 3024 };宇宙矩阵未充配方.ResultCounts = new int[] { 1 };宇宙矩阵未充配方.TimeSpend = 60;
+			宇宙矩阵未充配方.ID = 323;宇宙矩阵未充配方.name = 宇宙矩阵未充.name;宇宙矩阵未充配方.Name = 宇宙矩阵未充.name;宇宙矩阵未充配方.description = 宇宙矩阵未充.description;宇宙矩阵未充配方.Description = 宇宙矩阵未充.description;
+			宇宙矩阵未充配方.Items = new int[] {6001,6002,6003,6004,6005};宇宙矩阵未充配方.ItemCounts = new int[] { 1,1,1,1,1};宇宙矩阵未充配方.Results = new int[] { 3023 };宇宙矩阵未充配方.ResultCounts = new int[] { 1 };宇宙矩阵未充配方.TimeSpend = 540;
 			宇宙矩阵未充配方.preTech = 宇宙矩阵未充.preTech;
 			宇宙矩阵未充配方.GridIndex = 宇宙矩阵未充.GridIndex;
 			宇宙矩阵未充配方.Handcraft=true;
-			LDBTool.PostAddProto(ProtoType.Recipe, 宇宙矩阵未充配方);Traverse.Create(宇宙矩阵未充配方).Field("_iconSprite").SetValue(Battery);
+			LDBTool.PostAddProto(ProtoType.Recipe, 宇宙矩阵未充配方);Traverse.Create(宇宙矩阵未充配方).Field("_iconSprite").SetValue(Cosmic);
+			能量电池配方.ID = 324;能量电池配方.name = 能量电池.name;能量电池配方.Name = 能量电池.name;能量电池配方.description = 能量电池.description;能量电池配方.Description = 能量电池.description;
+			能量电池配方.Items = new int[] {1106,3015,1303};能量电池配方.ItemCounts = new int[] { 4,2,1};能量电池配方.Results = new int[] { 3024 };能量电池配方.ResultCounts = new int[] { 1 };能量电池配方.TimeSpend = 60;
+			能量电池配方.preTech = 能量电池.preTech;
+			能量电池配方.GridIndex = 能量电池.GridIndex;
+			能量电池配方.Handcraft=true;
+			LDBTool.PostAddProto(ProtoType.Recipe, 能量电池配方);Traverse.Create(能量电池配方).Field("_iconSprite").SetValue(Battery);
 			高效有机晶.name = "有机晶体（高效）";高效有机晶.Name = 高效有机晶.name;高效有机晶.description = "一种更高效的制备有机晶体的方法。";高效有机晶.Description = 高效有机晶.description;
 			高效有机晶.Items = new int[] {1105,1115};高效有机晶.ItemCounts = new int[] { 2,2};高效有机晶.ResultCounts = new int[] { 4 };高效有机晶.TimeSpend = 120;
 			Traverse.Create(高效有机晶).Field("_iconSprite").SetValue(Crystal);
