@@ -14,18 +14,18 @@ namespace ElvaTra
     [BepInDependency("me.xiaoye97.plugin.Dyson.LDBTool", BepInDependency.DependencyFlags.HardDependency)]
     public class Building : BaseUnityPlugin
     {
-        Sprite icons3, icons4, iconsmx, iconassembler4, iconassembler5, iconinserter4, iconinserter5, iconbelt4,
+        Sprite iconsmelter3, iconsmelter4, iconsmx, iconassembler4, iconassembler5, iconinserter4, iconinserter5, iconbelt4,
     iconbelt5, iconduizhuangji2, iconduizhuangji3, iconfenliuta2, iconchemical2, iconchemical3, iconoilfactory2, iconoilfactory3,
     iconminer2, iconminer3, iconmd4, iconmd5, iconhydr1, iconhydr2, iconhydr3, iconweb2, iconchem, iconelec0, iconelec1, iconelec2,
-    iconwind2, iconwind3, iconsolar2, iconsolar3, iconsteel2, iconfiled, icontech1, icontech2, icontech3, icontech4, icontech5, icontech6, icontech7,
+    iconwind2, iconwind3, iconsolar2, iconsolar3, iconsteel2, iconfield, icontech1, icontech2, icontech3, icontech4, icontech5, icontech6, icontech7,
     icontech8, icontech9, icontech10, icontech11, icontech12, icontech13, icontech14, icontech15;
 
         void Start()
         {
             LDBTool.PostAddDataAction += CreateBuilding;
             AssetBundle ap = AssetBundle.LoadFromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("ElvaTra.icon"));
-            icons3 = ap.LoadAsset<Sprite>("smelter-3");
-            icons4 = ap.LoadAsset<Sprite>("smelter-4");
+            iconsmelter3 = ap.LoadAsset<Sprite>("smelter-3");
+            iconsmelter4 = ap.LoadAsset<Sprite>("smelter-4");
             iconsmx = ap.LoadAsset<Sprite>("smx-3");
             iconassembler4 = ap.LoadAsset<Sprite>("assembler-4");
             iconassembler5 = ap.LoadAsset<Sprite>("assembler-5");
@@ -56,7 +56,7 @@ namespace ElvaTra
             iconsolar2 = ap.LoadAsset<Sprite>("solar-2");
             iconsolar3 = ap.LoadAsset<Sprite>("solar-3");
             iconsteel2 = ap.LoadAsset<Sprite>("steel-2");
-            iconfiled = ap.LoadAsset<Sprite>("filed");
+            iconfield = ap.LoadAsset<Sprite>("filed");
             icontech1 = ap.LoadAsset<Sprite>("1131");
             icontech2 = ap.LoadAsset<Sprite>("1103");
             icontech3 = ap.LoadAsset<Sprite>("1711");
@@ -450,7 +450,7 @@ namespace ElvaTra
             fusionSmelterItem.preTech = LDB.techs.Select(1417);
             fusionSmelterRecipe.preTech = LDB.techs.Select(1417);
             fusionSmelterRecipe.TimeSpend = 360;//制作速度
-            Traverse.Create(fusionSmelterRecipe).Field("_iconSprite").SetValue(icons3);
+            Traverse.Create(fusionSmelterRecipe).Field("_iconSprite").SetValue(iconsmelter3);
             fusionSmelterRecipe.Items = new[] { 2315, 8022, 8017, 8013 };
             fusionSmelterRecipe.ItemCounts = new[] { 1, 10, 10, 3 };
             fusionSmelterRecipe.Results = new[] { 8001 };
@@ -469,7 +469,7 @@ namespace ElvaTra
             fusionSmelterItem.prefabDesc.idleEnergyPerTick = 800L;//待机能量消耗
             fusionSmelterItem.prefabDesc.workEnergyPerTick = 24000L;//工作能量消耗
             fusionSmelterItem.prefabDesc.assemblerSpeed = 30000;//速度
-            Traverse.Create(fusionSmelterItem).Field("_iconSprite").SetValue(icons3);
+            Traverse.Create(fusionSmelterItem).Field("_iconSprite").SetValue(iconsmelter3);
             #endregion
 
             #region 恒星级物质发生器
@@ -483,7 +483,7 @@ namespace ElvaTra
             stellarGeneratorItem.preTech = LDB.techs.Select(1145);
             stellarGeneratorRecipe.preTech = LDB.techs.Select(1145);
             stellarGeneratorRecipe.TimeSpend = 600;//制作速度
-            Traverse.Create(stellarGeneratorRecipe).Field("_iconSprite").SetValue(icons4);
+            Traverse.Create(stellarGeneratorRecipe).Field("_iconSprite").SetValue(iconsmelter4);
             stellarGeneratorRecipe.Items = new[] { 8001, 6003, 1403, 8014 };
             stellarGeneratorRecipe.ItemCounts = new[] { 1, 100, 10, 6 };
             stellarGeneratorRecipe.Results = new[] { 8002 };
@@ -502,7 +502,7 @@ namespace ElvaTra
             stellarGeneratorItem.prefabDesc.idleEnergyPerTick = 16000L;//待机能量消耗
             stellarGeneratorItem.prefabDesc.workEnergyPerTick = 48000L;//工作能量消耗
             stellarGeneratorItem.prefabDesc.assemblerSpeed = 40000;//速度
-            Traverse.Create(stellarGeneratorItem).Field("_iconSprite").SetValue(icons4);
+            Traverse.Create(stellarGeneratorItem).Field("_iconSprite").SetValue(iconsmelter4);
             #endregion
 
             #region 石墨烯（极效）
@@ -1304,7 +1304,7 @@ namespace ElvaTra
             fieldTowerItem.preTech = LDB.techs.Select(605);
             fieldTowerRecipe.preTech = LDB.techs.Select(605);
             fieldTowerRecipe.TimeSpend = 36000;//制作速度
-            Traverse.Create(fieldTowerRecipe).Field("_iconSprite").SetValue(iconfiled);
+            Traverse.Create(fieldTowerRecipe).Field("_iconSprite").SetValue(iconfield);
             fieldTowerRecipe.Items = new[] { 2212, 8022, 8018, 8014 };
             fieldTowerRecipe.ItemCounts = new[] { 100, 80, 60, 40 };
             fieldTowerRecipe.Results = new[] { 8028 };
@@ -1324,7 +1324,7 @@ namespace ElvaTra
             fieldTowerItem.prefabDesc.idleEnergyPerTick = 600000L;//待机能量消耗
             fieldTowerItem.prefabDesc.powerConnectDistance = 535f;//能量连接范围
             fieldTowerItem.prefabDesc.powerCoverRadius = 265f; //能量覆盖范围
-            Traverse.Create(fieldTowerItem).Field("_iconSprite").SetValue(iconfiled);
+            Traverse.Create(fieldTowerItem).Field("_iconSprite").SetValue(iconfield);
             #endregion
 
             #region 配方注册
