@@ -270,7 +270,7 @@ namespace ElvaTra
             deepMiningTech.ItemPoints = new[] { 10, 10, 10, 10 };//科研需求物品对应数量
             tech1606.postTechArray = new[] { deepMiningTech };
             deepMiningTech.postTechArray = new TechProto[0];
-            deepMiningTech.preTechArray = new[] { LDB.techs.Select(1606) };
+            deepMiningTech.preTechArray = new[] { tech1606 };
             deepMiningTech.PreTechs = new[] { 1606 };
             deepMiningTech.UnlockRecipes = new[] { 338 };
             deepMiningTech.unlockRecipeArray = new[] { miner3Recipe };//添加到解锁列表里
@@ -289,7 +289,7 @@ namespace ElvaTra
             steelTech.ItemPoints = new[] { 10, 10, 5 };//科研需求物品对应数量
             tech1414.postTechArray = new[] { LDB.techs.Select(1512), LDB.techs.Select(1605), steelTech };
             steelTech.postTechArray = new TechProto[0];
-            steelTech.preTechArray = new[] { LDB.techs.Select(1414) };
+            steelTech.preTechArray = new[] { tech1414 };
             steelTech.PreTechs = new[] { 1414 };
             steelTech.UnlockRecipes = new[] { 336 };
             steelTech.unlockRecipeArray = new[] { steel2Recipe };//添加到解锁列表里
@@ -308,7 +308,7 @@ namespace ElvaTra
             miningTech.ItemPoints = new[] { 25, 25 };//科研需求物品对应数量
             tech1415.postTechArray = new[] { miningTech };
             miningTech.postTechArray = new TechProto[0];
-            miningTech.preTechArray = new[] { LDB.techs.Select(1415) };
+            miningTech.preTechArray = new[] { tech1415 };
             miningTech.PreTechs = new[] { 1415 };
             miningTech.UnlockRecipes = new[] { 337 };
             miningTech.unlockRecipeArray = new[] { miner2Recipe };//添加到解锁列表里
@@ -348,7 +348,7 @@ namespace ElvaTra
             refiningTech.Items = new[] { 6001, 6002 };
             refiningTech.ItemPoints = new[] { 30, 30 };
             refiningTech.postTechArray = new[] { refining2Tech };
-            refiningTech.preTechArray = new[] { LDB.techs.Select(1103) };
+            refiningTech.preTechArray = new[] { tech1103 };
             refiningTech.PreTechs = new[] { 1103 };
             refiningTech.UnlockRecipes = new[] { 330 };
             refiningTech.unlockRecipeArray = new[] { plasmaRecipe };
@@ -363,11 +363,11 @@ namespace ElvaTra
             fieldTech.Position = new Vector2(29f, -43f);
             fieldTech.HashNeeded = 240000L;
             Traverse.Create(fieldTech).Field("_iconSprite").SetValue(icontech3);
-            tech1711.postTechArray = new[] { LDB.techs.Select(1712), fieldTech };
+            tech1711.postTechArray = new[] { tech1712, fieldTech };
             fieldTech.Items = new[] { 6001, 6002, 6003 };
             fieldTech.ItemPoints = new[] { 18, 18, 18 };
             fieldTech.postTechArray = new[] { gravityTech };
-            fieldTech.preTechArray = new[] { LDB.techs.Select(1711) };
+            fieldTech.preTechArray = new[] { tech1711 };
             fieldTech.PreTechs = new[] { 1711 };
             fieldTech.UnlockRecipes = new[] { 331, 319 };
             fieldTech.unlockRecipeArray = new[] { md4Recipe, inserter4Recipe };
@@ -402,7 +402,7 @@ namespace ElvaTra
             broadcastTech.Items = new[] { 6001, 6002, 6003, 6004, 6005 };
             broadcastTech.ItemPoints = new[] { 100, 100, 100, 100, 100 };
             tech1712.postTechArray = new[] { broadcastTech };
-            broadcastTech.preTechArray = new[] { LDB.techs.Select(1712) };
+            broadcastTech.preTechArray = new[] { tech1712 };
             broadcastTech.PreTechs = new[] { 1712 };
             broadcastTech.UnlockRecipes = new[] { 342 };
             broadcastTech.unlockRecipeArray = new[] { fieldTowerRecipe };
